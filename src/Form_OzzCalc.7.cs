@@ -383,7 +383,7 @@ namespace OzzCalc
 			{
 				if (ozzTexts[i] != "null" && ((Button)modoshiButtons[i]).Text == "ON")
 				{
-					double amount = this.ToRoundUp((double)(shikin / float.Parse(ozzTexts[i])), -2);
+					double amount = ToRoundUp((double)(shikin / float.Parse(ozzTexts[i])), -2);
 					amounts[i] = amount;
 				}
 			}

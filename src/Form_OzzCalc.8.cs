@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using ozz_calc_func;
 namespace OzzCalc{
 	partial class Form_OzzCalc
 	{
