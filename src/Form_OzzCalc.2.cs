@@ -467,7 +467,9 @@ namespace OzzCalc
 			// 
 			// ToolStripMenuItem_auto
 			// 
+			ToolStripMenuItem_auto.Checked = true;
 			ToolStripMenuItem_auto.CheckOnClick = true;
+			ToolStripMenuItem_auto.CheckState = System.Windows.Forms.CheckState.Checked;
 			ToolStripMenuItem_auto.Name = "ToolStripMenuItem_auto";
 			ToolStripMenuItem_auto.Size = new System.Drawing.Size(196, 22);
 			ToolStripMenuItem_auto.Text = "入力毎に自動計算する";

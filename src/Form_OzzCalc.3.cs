@@ -295,7 +295,9 @@ namespace OzzCalc {
 			// button_shikin
 			// 
 			this.button_shikin.AutoSize = false;
+			this.button_shikin.Checked = true;
 			this.button_shikin.CheckOnClick = true;
+			this.button_shikin.CheckState = System.Windows.Forms.CheckState.Checked;
 			this.button_shikin.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
 			this.button_shikin.Image = ((System.Drawing.Image)(resources.GetObject("button_shikin.Image")));
 			this.button_shikin.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
