@@ -15,9 +15,9 @@ namespace OzzCalc
 		/// Gets or sets the kaime array.
 		/// </summary>
 		/// <value>
-		/// The kaime array.
+		/// The kaime array, indexed by row number 1 to 24; index 0 is unused.
 		/// </value>
-		public static string[] kaimeArray = new string[24];
+		public static string[] kaimeArray = new string[25];
 
 		/// <summary>
 		/// Enables or disables the modoshi buttons.
