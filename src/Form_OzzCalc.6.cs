@@ -418,8 +418,8 @@ namespace OzzCalc
 				// box. An auto calculation returns silently.
 				if (lineFlag == 0)
 				{
-					textBox_log.Text = "オッズを入力してください";
 					textBox_ozz1.Focus();
+					textBox_log.Text = "オッズを入力してください";
 					return;
 				}
 				if (lineFlag == 1)

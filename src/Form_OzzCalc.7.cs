@@ -268,8 +268,9 @@ namespace OzzCalc
 			}
 			if (emptyCount == 24 && lineFlag == 0)
 			{
-				this.textBox_log.Text = "オッズを入力してください";
+				// Focus first: leaving the box that had it can recalculate, which empties the log.
 				this.textBox_ozz1.Focus();
+				this.textBox_log.Text = "オッズを入力してください";
 				return;
 			}
 			// Silent return so that recalculating after each edit does not write a message while
@@ -666,8 +667,8 @@ namespace OzzCalc
 			}
 			if (emptyCount == 24 && lineFlag == 0)
 			{
-				this.textBox_log.Text = "オッズを入力してください";
 				this.textBox_ozz1.Focus();
+				this.textBox_log.Text = "オッズを入力してください";
 				return;
 			}
 			if (emptyCount == 24 && lineFlag == 1)
