@@ -39,7 +39,6 @@ namespace OzzCalc
         {
             // The box starts with the row's current odds.
             textBox_ozz.Text = ((TextBox)pSender).Text;
-            textBox_ozz.Focus();
         }
 
         private void button_input_Click(object sender, EventArgs e)
