@@ -431,11 +431,10 @@ namespace OzzCalc
 
 			// 0以下(0も含む)、全角文字が入っていたら止める
 			// まず0
-			if (lineFlag == 0)
+			if (lineFlag == 0 || lineFlag == 1)
 			{
-				// This check runs only for a manual calculation (lineFlag 0). With auto (lineFlag
-				// 1), text that is not a number reaches float.Parse further down without being
-				// checked here.
+				// This check runs for a manual calculation (lineFlag 0) and for auto (lineFlag 1),
+				// so text that is not a number never reaches float.Parse further down.
 				for (int i = 0; i < 24; i++)
 				{
 					string zenhan = ozzList[i];
@@ -465,7 +464,13 @@ namespace OzzCalc
 			// ------------
 
 			// 資金決める
-			float sikin = float.Parse(textBox_shikin.Text);
+			float sikin;
+			if (!float.TryParse(textBox_shikin.Text, out sikin))
+			{
+				textBox_shikin.BackColor = Color.Red;
+				textBox_log.Text = "資金に数値以外が入力されています";
+				return;
+			}
 
 			// 利益決めるぜ
 			float riekiFactor = 0;

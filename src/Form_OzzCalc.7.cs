@@ -279,7 +279,7 @@ namespace OzzCalc
 			{
 				return;
 			}
-			if (lineFlag == 0)
+			if (lineFlag == 0 || lineFlag == 1)
 			{
 				for (int i = 0; i < 24; i++)
 				{
@@ -334,7 +334,13 @@ namespace OzzCalc
 					modoshiSum += modoshiProduct / (double)float.Parse(modoshiTexts[i]);
 				}
 			}
-			float shikin = float.Parse(this.textBox_shikin.Text);
+			float shikin;
+			if (!float.TryParse(this.textBox_shikin.Text, out shikin))
+			{
+				this.textBox_shikin.BackColor = Color.Red;
+				this.textBox_log.Text = "資金に数値以外が入力されています";
+				return;
+			}
 			// With a budget of 1200 and odds 2 and 4: the product is 8 and the sum is 8/2 + 8/4 =
 			// 6, so the payout is 1200 × 8 / 6 = 1600. The stakes are then 800 and 400.
 			double payout = (double)shikin * (ozzProduct / ozzSum);
@@ -675,7 +681,7 @@ namespace OzzCalc
 			{
 				return;
 			}
-			if (lineFlag == 0)
+			if (lineFlag == 0 || lineFlag == 1)
 			{
 				for (int i = 0; i < 24; i++)
 				{
@@ -701,7 +707,13 @@ namespace OzzCalc
 			}
 			// Three filled picks need at least 300.
 			float minShikin = (float)(24 - emptyCount) * 100f;
-			float shikin = float.Parse(this.textBox_shikin.Text);
+			float shikin;
+			if (!float.TryParse(this.textBox_shikin.Text, out shikin))
+			{
+				this.textBox_shikin.BackColor = Color.Red;
+				this.textBox_log.Text = "資金に数値以外が入力されています";
+				return;
+			}
 			if (shikin < minShikin)
 			{
 				this.textBox_log.Text = "この資金では分配すことができません（最低資金：" + minShikin.ToString() + "円）";

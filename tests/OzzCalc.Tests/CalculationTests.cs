@@ -17,6 +17,14 @@ namespace OzzCalc.Tests
             Calc();
             Assert.Equal("0倍のオッズが入力されています", Text("textBox_log"));
             Assert.Equal("", Text("label_toushi1"));
+            // A mode button recalculates under auto before the box with "abc" is left.
+            Odds("2", "abc");
+            Tool("button_shikin").PerformClick();
+            Assert.Equal("オッズに数値以外が入力されています", Text("textBox_log"));
+            Odds("2", "4");
+            Get<TextBox>("textBox_shikin").Text = "";
+            Calc();
+            Assert.Equal("資金に数値以外が入力されています", Text("textBox_log"));
         }
 
         [Fact]
@@ -55,6 +63,13 @@ namespace OzzCalc.Tests
             Odds("2.0", "2.0");
             Calc();
             Assert.Equal("このオッズでは利益を出すことができません", Text("textBox_log"));
+            Odds("2.5", "abc");
+            Tool("button_rieki").PerformClick();
+            Assert.Equal("オッズに数値以外が入力されています", Text("textBox_log"));
+            Odds("2.5", "5.0");
+            Get<TextBox>("textBox_shikin").Text = "";
+            Calc();
+            Assert.Equal("資金に数値以外が入力されています", Text("textBox_log"));
         }
 
         [Fact]
@@ -73,6 +88,14 @@ namespace OzzCalc.Tests
             Get<TextBox>("textBox_shikin").Text = "200";
             Calc();
             Assert.Equal("この資金では分配すことができません（最低資金：300円）", Text("textBox_log"));
+            Get<TextBox>("textBox_shikin").Text = "1000";
+            Odds("2", "abc");
+            Tool("button_toubun").PerformClick();
+            Assert.Equal("オッズに数値以外が入力されています", Text("textBox_log"));
+            Odds("2", "3");
+            Get<TextBox>("textBox_shikin").Text = "";
+            Calc();
+            Assert.Equal("資金に数値以外が入力されています", Text("textBox_log"));
         }
     }
 }
