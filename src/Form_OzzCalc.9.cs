@@ -104,6 +104,7 @@ namespace OzzCalc
 			Image img = Resources.button_calc2;
 
 			g.DrawImage(img, 0, 0);
+			g.Dispose();
 		}
 
 
@@ -119,6 +120,7 @@ namespace OzzCalc
 			Image img = Resources.button_calc1;
 
 			g.DrawImage(img, 0, 0);
+			g.Dispose();
 		}
 
 
@@ -159,6 +161,7 @@ namespace OzzCalc
 			Image img = Resources.button_clears2;
 
 			g.DrawImage(img, 0, 0);
+			g.Dispose();
 		}
 
 
@@ -173,6 +176,7 @@ namespace OzzCalc
 			Image img = Resources.button_clears1;
 
 			g.DrawImage(img, 0, 0);
+			g.Dispose();
 		}
 
 
@@ -210,6 +214,7 @@ namespace OzzCalc
 			Image img = Resources.button_reset2;
 
 			g.DrawImage(img, 0, 0);
+			g.Dispose();
 		}
 
 
@@ -224,6 +229,7 @@ namespace OzzCalc
 			Image img = Resources.button_reset1;
 
 			g.DrawImage(img, 0, 0);
+			g.Dispose();
 		}
 
 
@@ -417,6 +423,7 @@ namespace OzzCalc
 			// The dialog is modal and topmost, and it receives this form and the sender so it can
 			// write the picked combination back.
 			kaime.ShowDialog();
+			kaime.Dispose();
 		}
 
 
@@ -537,6 +544,7 @@ namespace OzzCalc
 				ozz.Location = new System.Drawing.Point(rX, rY);
 				ozz.TopMost = true;
 				ozz.ShowDialog();
+				ozz.Dispose();
 			}
 		}
 		#endregion
