@@ -74,8 +74,7 @@ namespace OzzCalc
 				button_ozzInput.CheckState = CheckState.Unchecked;
 			}
 			else{
-			string targetFile = filename;
-			StreamReader calcOzzDat = new StreamReader(targetFile, System.Text.Encoding.Default);
+			StreamReader calcOzzDat = new StreamReader(filename, System.Text.Encoding.Default);
 
 			String[] readDat = new String[7];
 
@@ -332,37 +331,37 @@ namespace OzzCalc
 		{
 			// array init
 			textBox_log.Text = "";
-			Control[] oddsList = new Control[24] { label_no1, label_no2, label_no3, label_no4, label_no5, label_no6, label_no7, label_no8, label_no9, label_no10, label_no11, label_no12, label_no13, label_no14, label_no15, label_no16, label_no17, label_no18, label_no19, label_no20, label_no21, label_no22, label_no23, label_no24 };
-			Control[] textList = new Control[24] { textBox_ozz1, textBox_ozz2, textBox_ozz3, textBox_ozz4, textBox_ozz5, textBox_ozz6, textBox_ozz7, textBox_ozz8, textBox_ozz9, textBox_ozz10, textBox_ozz11, textBox_ozz12, textBox_ozz13, textBox_ozz14, textBox_ozz15, textBox_ozz16, textBox_ozz17, textBox_ozz18, textBox_ozz19, textBox_ozz20, textBox_ozz21, textBox_ozz22, textBox_ozz23, textBox_ozz24 };
-			Control[] oddsLabel111 = new Control[24] { label_toushi1, label_toushi2, label_toushi3, label_toushi4, label_toushi5, label_toushi6, label_toushi7, label_toushi8, label_toushi9, label_toushi10, label_toushi11, label_toushi12, label_toushi13, label_toushi14, label_toushi15, label_toushi16, label_toushi17, label_toushi18, label_toushi19, label_toushi20, label_toushi21, label_toushi22, label_toushi23, label_toushi24 };
-			Control[] oddsLabel112 = new Control[24] { label_kaishu1, label_kaishu2, label_kaishu3, label_kaishu4, label_kaishu5, label_kaishu6, label_kaishu7, label_kaishu8, label_kaishu9, label_kaishu10, label_kaishu11, label_kaishu12, label_kaishu13, label_kaishu14, label_kaishu15, label_kaishu16, label_kaishu17, label_kaishu18, label_kaishu19, label_kaishu20, label_kaishu21, label_kaishu22, label_kaishu23, label_kaishu24 };
-			Control[] oddsLabel113 = new Control[24] { label_rate1, label_rate2, label_rate3, label_rate4, label_rate5, label_rate6, label_rate7, label_rate8, label_rate9, label_rate10, label_rate11, label_rate12, label_rate13, label_rate14, label_rate15, label_rate16, label_rate17, label_rate18, label_rate19, label_rate20, label_rate21, label_rate22, label_rate23, label_rate24 };
-			Control[] oddsLabel114 = new Control[24] { label_shushi1, label_shushi2, label_shushi3, label_shushi4, label_shushi5, label_shushi6, label_shushi7, label_shushi8, label_shushi9, label_shushi10, label_shushi11, label_shushi12, label_shushi13, label_shushi14, label_shushi15, label_shushi16, label_shushi17, label_shushi18, label_shushi19, label_shushi20, label_shushi21, label_shushi22, label_shushi23, label_shushi24 };
+			Control[] noLabels = new Control[24] { label_no1, label_no2, label_no3, label_no4, label_no5, label_no6, label_no7, label_no8, label_no9, label_no10, label_no11, label_no12, label_no13, label_no14, label_no15, label_no16, label_no17, label_no18, label_no19, label_no20, label_no21, label_no22, label_no23, label_no24 };
+			Control[] ozzBoxes = new Control[24] { textBox_ozz1, textBox_ozz2, textBox_ozz3, textBox_ozz4, textBox_ozz5, textBox_ozz6, textBox_ozz7, textBox_ozz8, textBox_ozz9, textBox_ozz10, textBox_ozz11, textBox_ozz12, textBox_ozz13, textBox_ozz14, textBox_ozz15, textBox_ozz16, textBox_ozz17, textBox_ozz18, textBox_ozz19, textBox_ozz20, textBox_ozz21, textBox_ozz22, textBox_ozz23, textBox_ozz24 };
+			Control[] toushiLabels = new Control[24] { label_toushi1, label_toushi2, label_toushi3, label_toushi4, label_toushi5, label_toushi6, label_toushi7, label_toushi8, label_toushi9, label_toushi10, label_toushi11, label_toushi12, label_toushi13, label_toushi14, label_toushi15, label_toushi16, label_toushi17, label_toushi18, label_toushi19, label_toushi20, label_toushi21, label_toushi22, label_toushi23, label_toushi24 };
+			Control[] kaishuLabels = new Control[24] { label_kaishu1, label_kaishu2, label_kaishu3, label_kaishu4, label_kaishu5, label_kaishu6, label_kaishu7, label_kaishu8, label_kaishu9, label_kaishu10, label_kaishu11, label_kaishu12, label_kaishu13, label_kaishu14, label_kaishu15, label_kaishu16, label_kaishu17, label_kaishu18, label_kaishu19, label_kaishu20, label_kaishu21, label_kaishu22, label_kaishu23, label_kaishu24 };
+			Control[] rateLabels = new Control[24] { label_rate1, label_rate2, label_rate3, label_rate4, label_rate5, label_rate6, label_rate7, label_rate8, label_rate9, label_rate10, label_rate11, label_rate12, label_rate13, label_rate14, label_rate15, label_rate16, label_rate17, label_rate18, label_rate19, label_rate20, label_rate21, label_rate22, label_rate23, label_rate24 };
+			Control[] shushiLabels = new Control[24] { label_shushi1, label_shushi2, label_shushi3, label_shushi4, label_shushi5, label_shushi6, label_shushi7, label_shushi8, label_shushi9, label_shushi10, label_shushi11, label_shushi12, label_shushi13, label_shushi14, label_shushi15, label_shushi16, label_shushi17, label_shushi18, label_shushi19, label_shushi20, label_shushi21, label_shushi22, label_shushi23, label_shushi24 };
 
 			// kagaku taiou
 
 
-			double[] FhenkanList = new double[24];
+			double[] amounts = new double[24];
 
 			double[] print_toushi = new double[24];
 			double[] print_kaishu = new double[24];
 			double[] print_rate = new double[24];
 			double[] print_shushi = new double[24];
 
-			string[] ozzList = new string[24];
+			string[] ozzTexts = new string[24];
 
 			// メインのフレームからオッズ(入力欄)を引っ張ってくる
 			for (int i = 0; i < 24; i++)
 			{
-			if (((TextBox) textList[i]).Text == "")
+			if (((TextBox) ozzBoxes[i]).Text == "")
 			{
 			// The literal "null" marks an empty box, and every later step tests for it in order to
 			// skip that line.
-			ozzList[i] = "null";
+			ozzTexts[i] = "null";
 			}
 			else
 			{
-			ozzList[i] = ((TextBox) textList[i]).Text;
+			ozzTexts[i] = ((TextBox) ozzBoxes[i]).Text;
 			};
 			}
 
@@ -371,7 +370,7 @@ namespace OzzCalc
 
 			for (int i = 0; i < 24; i++)
 			{
-			FhenkanList[i] = 0;
+			amounts[i] = 0;
 
 			print_toushi[i] = 0;
 			print_kaishu[i] = 0;
@@ -383,36 +382,36 @@ namespace OzzCalc
 			textBox_shikin.BackColor = Color.Black;
 			for (int j = 0; j < 24; j++)
 			{
-			((Label) oddsLabel111[j]).Text = "";
-			((Label) oddsLabel112[j]).Text = "";
-			((Label) oddsLabel113[j]).Text = "";
-			((Label) oddsLabel114[j]).Text = "";
+			((Label) toushiLabels[j]).Text = "";
+			((Label) kaishuLabels[j]).Text = "";
+			((Label) rateLabels[j]).Text = "";
+			((Label) shushiLabels[j]).Text = "";
 
-			((Label) oddsLabel113[j]).ForeColor = Color.Black;
-			((Label) oddsLabel114[j]).ForeColor = Color.Black;
-			((Label) oddsList[j]).BackColor = Color.FromArgb(96, 96, 96);
-			((Label) oddsList[j]).ForeColor = Color.FromArgb(255, 255, 255);
-			((TextBox) textList[j]).BackColor = Color.FromArgb(255, 255, 255);
-			((Label) oddsLabel111[j]).BackColor = Color.FromArgb(224, 224, 224);
-			((Label) oddsLabel112[j]).BackColor = Color.FromArgb(224, 224, 224);
-			((Label) oddsLabel113[j]).BackColor = Color.FromArgb(224, 224, 224);
-			((Label) oddsLabel114[j]).BackColor = Color.FromArgb(224, 224, 224);
+			((Label) rateLabels[j]).ForeColor = Color.Black;
+			((Label) shushiLabels[j]).ForeColor = Color.Black;
+			((Label) noLabels[j]).BackColor = Color.FromArgb(96, 96, 96);
+			((Label) noLabels[j]).ForeColor = Color.FromArgb(255, 255, 255);
+			((TextBox) ozzBoxes[j]).BackColor = Color.FromArgb(255, 255, 255);
+			((Label) toushiLabels[j]).BackColor = Color.FromArgb(224, 224, 224);
+			((Label) kaishuLabels[j]).BackColor = Color.FromArgb(224, 224, 224);
+			((Label) rateLabels[j]).BackColor = Color.FromArgb(224, 224, 224);
+			((Label) shushiLabels[j]).BackColor = Color.FromArgb(224, 224, 224);
 			}
 
 
 			// ここまでで色のリセット完了
 
 			// 空かどうか調べて、空だったら空フラグを増やす
-			int hankanFlag = 0;
+			int emptyCount = 0;
 			for (int k = 0; k < 24; k++)
 			{
-			if (ozzList[k] == "null")
+			if (ozzTexts[k] == "null")
 			{
-			hankanFlag = hankanFlag + 1;
+			emptyCount = emptyCount + 1;
 			}
 			}
 			// 全部が空だったら止める。
-			if (hankanFlag == 24)
+			if (emptyCount == 24)
 			{
 				// For a manual calculation, the user is prompted and focus moves to the first odds
 				// box. An auto calculation returns silently.
@@ -437,15 +436,15 @@ namespace OzzCalc
 				// so text that is not a number never reaches float.Parse further down.
 				for (int i = 0; i < 24; i++)
 				{
-					string zenhan = ozzList[i];
-					if (zenhan != "null")
+					string text = ozzTexts[i];
+					if (text != "null")
 					{
-						double zenZenhan;
-						if (double.TryParse(zenhan, NumberStyles.Number, CultureInfo.CurrentCulture.NumberFormat, out zenZenhan) == true)
+						double parsed;
+						if (double.TryParse(text, NumberStyles.Number, CultureInfo.CurrentCulture.NumberFormat, out parsed))
 						{
 							// Any odds value below 0.1 counts as zero odds, which would make
 							// 1/odds blow up in the profit factor.
-							if (float.Parse(zenhan) < 0.1)
+							if (float.Parse(text) < 0.1)
 							{
 								textBox_log.Text = "0倍のオッズが入力されています";
 								return;
@@ -476,11 +475,11 @@ namespace OzzCalc
 			float riekiFactor = 0;
 			for (int h = 0; h < 24; h++)
 			{
-				if (ozzList[h] != "null")
+				if (ozzTexts[h] != "null")
 				{
 					// Empty lines are skipped, so only entered odds count toward the combined
 					// 1/odds.
-					riekiFactor = riekiFactor - (1 / float.Parse(ozzList[h]));
+					riekiFactor = riekiFactor - (1 / float.Parse(ozzTexts[h]));
 				}
 			}
 
@@ -511,33 +510,33 @@ namespace OzzCalc
 				for (int i = 0; i < 24; i++)
 				{
 					//利益が残るように賭け金を決定
-					if (ozzList[i] != "null")
+					if (ozzTexts[i] != "null")
 					{
 						// Stakes are rounded to the nearest 100 yen, so the balance can land below
 						// the target. With the example above, 2500 / 2.5 = 1000 and 2500 / 5.0 =
 						// 500, so the total stake is 1500, both payouts are 2500 and both balances
 						// are 1000.
-						double ot = Math.Round(dekisikin / float.Parse(ozzList[i]) / 100) * 100;
-						FhenkanList[i] = ot;
-						Hsum = Convert.ToDouble(Hsum + ot);
+						double ot = Math.Round(dekisikin / float.Parse(ozzTexts[i]) / 100) * 100;
+						amounts[i] = ot;
+						Hsum = Hsum + ot;
 					}
 				}
 				for (int e = 0; e < 24; e++)
 				{
 					// kaketa 払い戻し
-					if (ozzList[e] != "null")
+					if (ozzTexts[e] != "null")
 					{
-						double kaketa = FhenkanList[e];
-						double byaraimodoshi = Math.Round(float.Parse(ozzList[e]) * kaketa);
+						double kaketa = amounts[e];
+						double kaishu = Math.Round(float.Parse(ozzTexts[e]) * kaketa);
 						// Only one line can win, so each line's balance is its own payout minus
 						// the stake placed on every line.
-						double shushi = byaraimodoshi - Hsum;
+						double shushi = kaishu - Hsum;
 						// The return rate is payout divided by total stake as a percentage with
 						// one decimal place. Example: 2500 / 1500 * 1000 = 1666.7, which rounds to
 						// 1667, and 1667 / 10 gives 166.7.
-						double rit = Math.Round(byaraimodoshi / Hsum * 1000) / 10;
+						double rit = Math.Round(kaishu / Hsum * 1000) / 10;
 
-						print_kaishu[e] = byaraimodoshi;
+						print_kaishu[e] = kaishu;
 						print_shushi[e] = shushi;
 						print_rate[e] = rit;
 					}
@@ -546,7 +545,7 @@ namespace OzzCalc
 				for (int f = 0; f < 24; f++)
 				{
 					//設定した利益より収支がマイナスになるかカウンター
-					if (ozzList[f] != "null")
+					if (ozzTexts[f] != "null")
 					{
 
 						// Any line whose balance is under the target raises the base payout by 100
@@ -569,34 +568,34 @@ namespace OzzCalc
 				for (int g = 0; g < 24; g++)
 				{
 					//グリッド表示
-					if (ozzList[g] != "null")
+					if (ozzTexts[g] != "null")
 					{
-						((Label) oddsLabel111[g]).Text = string.Format("{0:#,##0}円",FhenkanList[g]);
-						((Label) oddsLabel112[g]).Text = string.Format("{0:#,##0}円",print_kaishu[g]);
-						((Label) oddsLabel113[g]).Text = string.Format("{0:0.0}％",print_rate[g]);
-						((Label) oddsLabel114[g]).Text = string.Format("{0:#,##0}円",print_shushi[g]);
+						((Label) toushiLabels[g]).Text = string.Format("{0:#,##0}円",amounts[g]);
+						((Label) kaishuLabels[g]).Text = string.Format("{0:#,##0}円",print_kaishu[g]);
+						((Label) rateLabels[g]).Text = string.Format("{0:0.0}％",print_rate[g]);
+						((Label) shushiLabels[g]).Text = string.Format("{0:#,##0}円",print_shushi[g]);
 
 						if (print_shushi[g] < 0)
 						{
-							((Label) oddsLabel114[g]).ForeColor = Color.Red;
-							((Label) oddsLabel113[g]).ForeColor = Color.Red;
+							((Label) shushiLabels[g]).ForeColor = Color.Red;
+							((Label) rateLabels[g]).ForeColor = Color.Red;
 						}
 					}
 				}
 				textBox_sum.Text = Hsum.ToString();
 
-			// The highlight is keyed on the raw box text, the same test used to build ozzList.
+			// The highlight is keyed on the raw box text, the same test used to build ozzTexts.
 			for (int ci = 0; ci < 24; ci++)
 			{
-				if (((TextBox) textList[ci]).Text != "")
+				if (((TextBox) ozzBoxes[ci]).Text != "")
 				{
-					((Label) oddsList[ci]).BackColor = Color.FromArgb(255, 223, 95);
-					((Label) oddsList[ci]).ForeColor = Color.FromArgb(96, 0, 0);
-					((TextBox) textList[ci]).BackColor = Color.FromArgb(255, 246, 210);
-					((Label) oddsLabel111[ci]).BackColor = Color.FromArgb(255, 223, 95);
-					((Label) oddsLabel112[ci]).BackColor = Color.FromArgb(255, 223, 95);
-					((Label) oddsLabel113[ci]).BackColor = Color.FromArgb(255, 223, 95);
-					((Label) oddsLabel114[ci]).BackColor = Color.FromArgb(255, 223, 95);
+					((Label) noLabels[ci]).BackColor = Color.FromArgb(255, 223, 95);
+					((Label) noLabels[ci]).ForeColor = Color.FromArgb(96, 0, 0);
+					((TextBox) ozzBoxes[ci]).BackColor = Color.FromArgb(255, 246, 210);
+					((Label) toushiLabels[ci]).BackColor = Color.FromArgb(255, 223, 95);
+					((Label) kaishuLabels[ci]).BackColor = Color.FromArgb(255, 223, 95);
+					((Label) rateLabels[ci]).BackColor = Color.FromArgb(255, 223, 95);
+					((Label) shushiLabels[ci]).BackColor = Color.FromArgb(255, 223, 95);
 				}
 			}
 		}
