@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Globalization;
-using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
 namespace OzzCalc
@@ -11,8 +10,8 @@ namespace OzzCalc
 		/// <summary>
 		/// Splits the budget so that each filled pick pays back about the same amount, in stakes of
 		/// 100 yen. lineFlag 0 reports empty or invalid odds in the log; lineFlag 1 returns
-		/// silently when every box is empty. The checks on number format and minimum odds run only
-		/// when lineFlag is 0.
+		/// silently when every box is empty. The checks on number format and minimum odds run for
+		/// both.
 		/// </summary>
 		private void calcResult1(int lineFlag)
 		{
@@ -314,11 +313,11 @@ namespace OzzCalc
 			{
 				if (ozzTexts[i] != "null")
 				{
-					ozzProduct *= (double)float.Parse(ozzTexts[i]);
+					ozzProduct *= float.Parse(ozzTexts[i]);
 				}
 				if (modoshiTexts[i] != "null")
 				{
-					modoshiProduct *= (double)float.Parse(modoshiTexts[i]);
+					modoshiProduct *= float.Parse(modoshiTexts[i]);
 				}
 			}
 			double ozzSum = 0.0;
@@ -327,11 +326,11 @@ namespace OzzCalc
 			{
 				if (ozzTexts[i] != "null")
 				{
-					ozzSum += ozzProduct / (double)float.Parse(ozzTexts[i]);
+					ozzSum += ozzProduct / float.Parse(ozzTexts[i]);
 				}
 				if (modoshiTexts[i] != "null")
 				{
-					modoshiSum += modoshiProduct / (double)float.Parse(modoshiTexts[i]);
+					modoshiSum += modoshiProduct / float.Parse(modoshiTexts[i]);
 				}
 			}
 			float shikin;
@@ -343,7 +342,7 @@ namespace OzzCalc
 			}
 			// With a budget of 1200 and odds 2 and 4: the product is 8 and the sum is 8/2 + 8/4 =
 			// 6, so the payout is 1200 × 8 / 6 = 1600. The stakes are then 800 and 400.
-			double payout = (double)shikin * (ozzProduct / ozzSum);
+			double payout = shikin * (ozzProduct / ozzSum);
 			double total = 0.0;
 			float maxOzz = 0f;
 			float minOzz = 1000000f;
@@ -355,7 +354,7 @@ namespace OzzCalc
 				{
 					// Rounds each stake to the nearest 100. Math.Round sends exact halves to the
 					// even hundred, so the stakes may no longer add up to the budget.
-					double amount = Math.Round(payout / (double)float.Parse(ozzTexts[i]) / 100.0) * 100.0;
+					double amount = Math.Round(payout / float.Parse(ozzTexts[i]) / 100.0) * 100.0;
 					amounts[i] = amount;
 					total += amount;
 					if (float.Parse(ozzTexts[i]) > maxOzz)
@@ -373,14 +372,14 @@ namespace OzzCalc
 			// Puts the whole rounding difference on one pick. A surplus goes to the lowest odds
 			// and a shortfall is taken from the highest odds, so total stakes equal the budget
 			// again. With equal odds, the first filled pick takes both roles.
-			if ((double)shikin > total)
+			if (shikin > total)
 			{
-				double adjusted = Math.Round(payout / (double)float.Parse(ozzTexts[minIndex]) / 100.0) * 100.0 + ((double)shikin - total);
+				double adjusted = Math.Round(payout / float.Parse(ozzTexts[minIndex]) / 100.0) * 100.0 + (shikin - total);
 				amounts[minIndex] = adjusted;
 			}
-			else if ((double)shikin < total)
+			else if (shikin < total)
 			{
-				double adjusted = Math.Round(payout / (double)float.Parse(ozzTexts[maxIndex]) / 100.0) * 100.0 - (total - (double)shikin);
+				double adjusted = Math.Round(payout / float.Parse(ozzTexts[maxIndex]) / 100.0) * 100.0 - (total - shikin);
 				amounts[maxIndex] = adjusted;
 			}
 			// This runs after the correction, so an "ON" pick's stake overwrites its balanced
@@ -390,7 +389,7 @@ namespace OzzCalc
 			{
 				if (ozzTexts[i] != "null" && ((Button)modoshiButtons[i]).Text == "ON")
 				{
-					double amount = ToRoundUp((double)(shikin / float.Parse(ozzTexts[i])), -2);
+					double amount = ToRoundUp(shikin / float.Parse(ozzTexts[i]), -2);
 					amounts[i] = amount;
 				}
 			}
@@ -411,13 +410,13 @@ namespace OzzCalc
 				// modoshiProduct / modoshiSum is 1 / Σ(1/oᵢ) over the picks that are not "ON".
 				// When every filled pick is "ON", both stay at their start values of 1 and 0, and
 				// nothing is added in the loop.
-				modoshi = (double)(shikin - (float)sum) * (modoshiProduct / modoshiSum);
+				modoshi = (shikin - (float)sum) * (modoshiProduct / modoshiSum);
 				double modoshiTotal = 0.0;
 				for (int i = 0; i < 24; i++)
 				{
 					if (modoshiTexts[i] != "null")
 					{
-						double amount = Math.Round(modoshi / (double)float.Parse(modoshiTexts[i]) / 100.0) * 100.0;
+						double amount = Math.Round(modoshi / float.Parse(modoshiTexts[i]) / 100.0) * 100.0;
 						amounts[i] += amount;
 						modoshiTotal += amount;
 					}
@@ -431,13 +430,13 @@ namespace OzzCalc
 				if (ozzTexts[i] != "null")
 				{
 					double toushi = amounts[i];
-					double kaishu = Math.Round((double)float.Parse(ozzTexts[i]) * toushi);
+					double kaishu = Math.Round(float.Parse(ozzTexts[i]) * toushi);
 					// Profit is measured against the whole budget, not this pick's stake, because
 					// only one pick can win.
-					double shushi = kaishu - (double)shikin;
+					double shushi = kaishu - shikin;
 					// Return rate in percent with one decimal. A payout of 1600 on a budget of
 					// 1200 gives round(1333.3) / 10 = 133.3.
-					double rate = Math.Round(kaishu / (double)shikin * 1000.0) / 10.0;
+					double rate = Math.Round(kaishu / shikin * 1000.0) / 10.0;
 					((Label)toushiLabels[i]).Text = string.Format("{0:#,##0}円", toushi);
 					((Label)kaishuLabels[i]).Text = string.Format("{0:#,##0}円", kaishu);
 					((Label)rateLabels[i]).Text = string.Format("{0:0.0}％", rate);
@@ -706,7 +705,7 @@ namespace OzzCalc
 				}
 			}
 			// Three filled picks need at least 300.
-			float minShikin = (float)(24 - emptyCount) * 100f;
+			float minShikin = (24 - emptyCount) * 100f;
 			float shikin;
 			if (!float.TryParse(this.textBox_shikin.Text, out shikin))
 			{
@@ -728,15 +727,15 @@ namespace OzzCalc
 			{
 				if (ozzTexts[i] != "null")
 				{
-					double kaishu = Math.Round((double)(float.Parse(ozzTexts[i]) * (float)toushi));
-					double shushi = kaishu - (double)shikin;
-					double rate = Math.Round(kaishu / (double)shikin * 1000.0) / 10.0;
+					double kaishu = Math.Round(float.Parse(ozzTexts[i]) * toushi);
+					double shushi = kaishu - shikin;
+					double rate = Math.Round(kaishu / shikin * 1000.0) / 10.0;
 					((Label)toushiLabels[i]).Text = string.Format("{0:#,##0}円", toushi);
 					((Label)kaishuLabels[i]).Text = string.Format("{0:#,##0}円", kaishu);
 					((Label)rateLabels[i]).Text = string.Format("{0:0.0}％", rate);
 					((Label)shushiLabels[i]).Text = string.Format("{0:#,##0}円", shushi);
 					// Adds up what is actually staked, which can be less than the budget.
-					sum += (double)toushi;
+					sum += toushi;
 					if (shushi < 0.0)
 					{
 						((Label)shushiLabels[i]).ForeColor = Color.Red;
@@ -810,19 +809,18 @@ namespace OzzCalc
 			else if (name.Contains("down"))
 			{
 				index = int.Parse(name.Replace("button_down", "")) - 1;
-				string text2 = ((TextBox)ozzBoxes[index]).Text;
-				if (text2 != "")
+				string text = ((TextBox)ozzBoxes[index]).Text;
+				if (text != "")
 				{
-					ozz = float.Parse(text2) - 0.1f;
+					ozz = float.Parse(text) - 0.1f;
 				}
 				// Stepping down stops at 0.1, the smallest odds the calculators accept.
-				if ((double)ozz < 0.1)
+				if (ozz < 0.1)
 				{
 					ozz = 0.1f;
 				}
 			}
-			string text3 = string.Format("{0:0.0}", ozz);
-			((TextBox)ozzBoxes[index]).Text = text3;
+			((TextBox)ozzBoxes[index]).Text = string.Format("{0:0.0}", ozz);
 			((TextBox)ozzBoxes[index]).BackColor = Color.FromArgb(255, 246, 210);
 			// Recalculates only when auto mode is on. The flag 1 keeps an empty grid from writing
 			// to the log.
@@ -881,7 +879,7 @@ namespace OzzCalc
 				float ozz = float.Parse(text);
 				// Odds below 0.1 are cleared rather than kept, which matches the zero-odds check
 				// in the calculators.
-				if ((double)ozz < 0.1)
+				if (ozz < 0.1)
 				{
 					((TextBox)sender).Text = "";
 					((TextBox)sender).BackColor = Color.White;
