@@ -436,8 +436,7 @@ namespace OzzCalc{
 				(sender as Button).ForeColor = System.Drawing.Color.White;
 				// Recalculates only when auto is on and at least one odds box holds input, so
 				// results reflect the refund flag at once.
-				if (button_auto.CheckState == CheckState.Checked && inputed == 1
-			   && button_auto.CheckState == CheckState.Checked) {
+				if (button_auto.CheckState == CheckState.Checked && inputed == 1) {
 					calcTurn(1);
 				}
 			} else if (modoshitarget == "ON") {
@@ -446,8 +445,7 @@ namespace OzzCalc{
 				(sender as Button).ForeColor = System.Drawing.Color.FromArgb(224,224,224);
 				// Switching refund off recalculates under the same condition, returning the row to
 				// its normal stake.
-				if (button_auto.CheckState == CheckState.Checked && inputed == 1
-			   && button_auto.CheckState == CheckState.Checked) {
+				if (button_auto.CheckState == CheckState.Checked && inputed == 1) {
 					calcTurn(1);
 				}
 			}
