@@ -12,7 +12,7 @@ namespace OzzCalc
     public partial class Form_OzzCalc : System.Windows.Forms.Form
     {
 		/// <summary>
-		/// Gets or sets the kaime array.
+		/// The combination picked for each row in the 買い目 dialog.
 		/// </summary>
 		/// <value>
 		/// The kaime array, indexed by row number 1 to 24; index 0 is unused.
@@ -26,7 +26,7 @@ namespace OzzCalc
 		private void button_modoshi_enable(int flag)
 		{
 
-			Control[] cArray =
+			Control[] modoshiButtons =
 				{
 				button_modoshi1,
 					button_modoshi2,
@@ -60,8 +60,8 @@ namespace OzzCalc
 				// or 1 changes nothing.
 				for (int i = 0; i < 24; i++)
 				{
-					((Button)cArray[i]).Enabled = false;
-					((Button)cArray[i]).BackColor = Color.FromArgb(178, 178, 178);
+					((Button)modoshiButtons[i]).Enabled = false;
+					((Button)modoshiButtons[i]).BackColor = Color.FromArgb(178, 178, 178);
 				}
 				// The master refund button follows the same state as the 24 row buttons.
 				button_modoshi.Enabled = false;
@@ -71,18 +71,18 @@ namespace OzzCalc
 				// 全て有効化
 				for (int i = 0; i < 24; i++)
 				{
-					((Button)cArray[i]).Enabled = true;
+					((Button)modoshiButtons[i]).Enabled = true;
 					// Colour follows the button text. A button whose text is neither "ON" nor
 					// "OFF" keeps whatever colour it already had.
-					if (((Button)cArray[i]).Text == "ON")
+					if (((Button)modoshiButtons[i]).Text == "ON")
 					{
-						((Button)cArray[i]).BackColor = Color.FromArgb(255, 0, 0);
-						((Button)cArray[i]).ForeColor = Color.White;
+						((Button)modoshiButtons[i]).BackColor = Color.FromArgb(255, 0, 0);
+						((Button)modoshiButtons[i]).ForeColor = Color.White;
 					}
-					else if (((Button)cArray[i]).Text == "OFF")
+					else if (((Button)modoshiButtons[i]).Text == "OFF")
 					{
-						((Button)cArray[i]).BackColor = Color.FromArgb(57, 57, 147);
-						((Button)cArray[i]).ForeColor = Color.FromArgb(224, 224, 224);
+						((Button)modoshiButtons[i]).BackColor = Color.FromArgb(57, 57, 147);
+						((Button)modoshiButtons[i]).ForeColor = Color.FromArgb(224, 224, 224);
 					}
 				}
 				button_modoshi.Enabled = true;
@@ -92,7 +92,7 @@ namespace OzzCalc
 		#region ボタン演出
 
 		/// <summary>
-		/// Pictures the button_calc_over.
+		/// Draws the hover picture on the 計算 button.
 		/// </summary>
 		/// <param name="sender">The sender.</param>
 		/// <param name="e">The <see cref="System.EventArgs" /> instance containing the event data.</param>
@@ -109,7 +109,7 @@ namespace OzzCalc
 
 
 		/// <summary>
-		/// Pictures the button_calc_leave.
+		/// Draws the normal picture back on the 計算 button.
 		/// </summary>
 		/// <param name="sender">The sender.</param>
 		/// <param name="e">The <see cref="System.EventArgs" /> instance containing the event data.</param>
@@ -125,7 +125,7 @@ namespace OzzCalc
 
 
 		/// <summary>
-		/// Pictures the button_calc_down.
+		/// Moves the 計算 button down as it is pressed.
 		/// </summary>
 		/// <param name="sender">The sender.</param>
 		/// <param name="e">The <see cref="MouseEventArgs" /> instance containing the event data.</param>
@@ -138,7 +138,7 @@ namespace OzzCalc
 
 
 		/// <summary>
-		/// Pictures the button_calc_up.
+		/// Moves the 計算 button back as it is released.
 		/// </summary>
 		/// <param name="sender">The sender.</param>
 		/// <param name="e">The <see cref="MouseEventArgs" /> instance containing the event data.</param>
@@ -151,7 +151,7 @@ namespace OzzCalc
 
 
 		/// <summary>
-		/// Pictures the button_clear_over.
+		/// Draws the hover picture on the クリア button.
 		/// </summary>
 		/// <param name="sender">The sender.</param>
 		/// <param name="e">The <see cref="System.EventArgs" /> instance containing the event data.</param>
@@ -166,7 +166,7 @@ namespace OzzCalc
 
 
 		/// <summary>
-		/// Pictures the button_clear_leave.
+		/// Draws the normal picture back on the クリア button.
 		/// </summary>
 		/// <param name="sender">The sender.</param>
 		/// <param name="e">The <see cref="System.EventArgs" /> instance containing the event data.</param>
@@ -181,7 +181,7 @@ namespace OzzCalc
 
 
 		/// <summary>
-		/// Pictures the button_clear_down.
+		/// Moves the クリア button down as it is pressed.
 		/// </summary>
 		/// <param name="sender">The sender.</param>
 		/// <param name="e">The <see cref="MouseEventArgs" /> instance containing the event data.</param>
@@ -193,7 +193,7 @@ namespace OzzCalc
 
 
 		/// <summary>
-		/// Pictures the button_clear_up.
+		/// Moves the クリア button back as it is released.
 		/// </summary>
 		/// <param name="sender">The sender.</param>
 		/// <param name="e">The <see cref="MouseEventArgs" /> instance containing the event data.</param>
@@ -204,7 +204,7 @@ namespace OzzCalc
 		}
 
 		/// <summary>
-		/// Pictures the button_reset_over.
+		/// Draws the hover picture on the リセット button.
 		/// </summary>
 		/// <param name="sender">The sender.</param>
 		/// <param name="e">The <see cref="System.EventArgs" /> instance containing the event data.</param>
@@ -219,7 +219,7 @@ namespace OzzCalc
 
 
 		/// <summary>
-		/// Pictures the button_reset_leave.
+		/// Draws the normal picture back on the リセット button.
 		/// </summary>
 		/// <param name="sender">The sender.</param>
 		/// <param name="e">The <see cref="System.EventArgs" /> instance containing the event data.</param>
@@ -234,7 +234,7 @@ namespace OzzCalc
 
 
 		/// <summary>
-		/// Pictures the button_reset_down.
+		/// Moves the リセット button down as it is pressed.
 		/// </summary>
 		/// <param name="sender">The sender.</param>
 		/// <param name="e">The <see cref="MouseEventArgs" /> instance containing the event data.</param>
@@ -246,7 +246,7 @@ namespace OzzCalc
 
 
 		/// <summary>
-		/// Pictures the button_reset_up.
+		/// Moves the リセット button back as it is released.
 		/// </summary>
 		/// <param name="sender">The sender.</param>
 		/// <param name="e">The <see cref="MouseEventArgs" /> instance containing the event data.</param>
@@ -260,7 +260,7 @@ namespace OzzCalc
 		#region url
 
 		/// <summary>
-		/// Urls the help.
+		/// Opens the help page.
 		/// </summary>
 		/// <param name="sender">The sender.</param>
 		/// <param name="e">The <see cref="System.EventArgs" /> instance containing the event data.</param>
@@ -273,7 +273,7 @@ namespace OzzCalc
 
 
 		/// <summary>
-		/// Urls the homepage.
+		/// Opens the home page.
 		/// </summary>
 		/// <param name="sender">The sender.</param>
 		/// <param name="e">The <see cref="System.EventArgs" /> instance containing the event data.</param>
@@ -284,18 +284,18 @@ namespace OzzCalc
 
 
 		/// <summary>
-		/// Urls the kyotei.
+		/// Opens the JRA site.
 		/// </summary>
 		/// <param name="sender">The sender.</param>
 		/// <param name="e">The <see cref="System.EventArgs" /> instance containing the event data.</param>
-		private void url_kyotei(object sender, EventArgs e)
+		private void url_jra(object sender, EventArgs e)
 		{
 			Process.Start("http://www.jra.go.jp/");
 		}
 
 
 		/// <summary>
-		/// Urls the vote.
+		/// Opens the internet voting site.
 		/// </summary>
 		/// <param name="sender">The sender.</param>
 		/// <param name="e">The <see cref="System.EventArgs" /> instance containing the event data.</param>
@@ -310,7 +310,7 @@ namespace OzzCalc
 		#region その他処理
 
 		/// <summary>
-		/// Enters the key_down.
+		/// Moves focus on to the next box when Return is pressed.
 		/// </summary>
 		/// <param name="sender">The sender.</param>
 		/// <param name="e">The <see cref="KeyEventArgs" /> instance containing the event data.</param>
@@ -326,7 +326,7 @@ namespace OzzCalc
 
 
 		/// <summary>
-		/// Vers the info_open.
+		/// Opens the version information dialog.
 		/// </summary>
 		/// <param name="sender">The sender.</param>
 		/// <param name="e">The <see cref="System.EventArgs" /> instance containing the event data.</param>
@@ -339,7 +339,7 @@ namespace OzzCalc
 
 
 		/// <summary>
-		/// Kaimes the open.
+		/// Opens the 買い目 dialog for the row of the clicked combination box.
 		/// </summary>
 		/// <param name="sender">The sender.</param>
 		/// <param name="e">The <see cref="System.EventArgs" /> instance containing the event data.</param>
@@ -351,8 +351,8 @@ namespace OzzCalc
 			// The row number comes from the name suffix, so a text box not named "textBox_kaime"
 			// plus a number makes int.Parse throw. Rows count from 1, hence the -1 when picking
 			// the matching type box.
-			int changeInt = int.Parse(name.Replace("textBox_kaime", ""));
-			Control[] cArray =
+			int row = int.Parse(name.Replace("textBox_kaime", ""));
+			Control[] typeBoxes =
 				{
 				comboBox_type1,
 					comboBox_type2,
@@ -379,8 +379,8 @@ namespace OzzCalc
 					comboBox_type23,
 					comboBox_type24
 			};
-			string comboB_text = ((ComboBox)cArray[changeInt - 1]).Text;
-			Form_kaime kaime = new Form_kaime(sender, comboB_text, changeInt, this);
+			string typeName = ((ComboBox)typeBoxes[row - 1]).Text;
+			Form_kaime kaime = new Form_kaime(sender, typeName, row, this);
 
 			int getX;
 			int getY;
@@ -428,7 +428,7 @@ namespace OzzCalc
 
 
 		/// <summary>
-		/// Types the change.
+		/// Trims the row's stored combination to the newly chosen bet type.
 		/// </summary>
 		/// <param name="sender">The sender.</param>
 		/// <param name="e">The <see cref="System.EventArgs" /> instance containing the event data.</param>
@@ -437,20 +437,20 @@ namespace OzzCalc
 			string name = ((System.Windows.Forms.ComboBox)sender).Name;
 			// The row number comes from the control name, so each combo box must be named
 			// "comboBox_type" plus a number, or int.Parse throws.
-			int changeInt = int.Parse(name.Replace("comboBox_type", ""));
+			int row = int.Parse(name.Replace("comboBox_type", ""));
 			string selectedType = ((System.Windows.Forms.ComboBox)sender).Text;
-			string changeStr = Form_OzzCalc.kaimeArray[changeInt];
+			string kaime = Form_OzzCalc.kaimeArray[row];
 			// A row with no stored combination is left as it is, so changing the type before any
 			// pick does nothing.
-			if (changeStr != null)
+			if (kaime != null)
 			{
-				string changeStr2;
+				string trimmed;
 				string a = "?";
 				string b = "?";
 				string c = "?";
 				// The stored combination is split on '-', and any position it lacks stays "?". For
 				// example, "5" under a three-horse type becomes "5-?-?".
-				string[] array = Form_OzzCalc.kaimeArray[changeInt].Split('-');
+				string[] array = kaime.Split('-');
 				if (array.Length > 0)
 				{
 					a = array[0];
@@ -468,23 +468,23 @@ namespace OzzCalc
 				// under 馬連 becomes "3-7".
 				if (selectedType == "単勝" || selectedType == "複勝")
 				{
-					changeStr2 = a;
+					trimmed = a;
 				}
 				else if (selectedType == "枠連" || selectedType == "馬連" || selectedType == "ワイド" || selectedType == "馬単")
 				{
-					changeStr2 = a + "-" + b;
+					trimmed = a + "-" + b;
 				}
 				else
 				{
-					changeStr2 = a + "-" + b + "-" + c;
+					trimmed = a + "-" + b + "-" + c;
 				}
-				((System.Windows.Forms.TextBox)this.Controls["textBox_kaime" + changeInt.ToString()]).Text = changeStr2;
+				((System.Windows.Forms.TextBox)this.Controls["textBox_kaime" + row.ToString()]).Text = trimmed;
 			}
 		}
 
 
 		/// <summary>
-		/// Kaimes the send focus.
+		/// Left empty; no combination box is wired to it.
 		/// </summary>
 		/// <param name="sender">The sender.</param>
 		/// <param name="e">The <see cref="System.EventArgs" /> instance containing the event data.</param>
@@ -494,7 +494,7 @@ namespace OzzCalc
 
 
 		/// <summary>
-		/// Ozzs the open.
+		/// Opens the odds input window for the row of the clicked odds box.
 		/// </summary>
 		/// <param name="sender">The sender.</param>
 		/// <param name="e">The <see cref="System.EventArgs" /> instance containing the event data.</param>
@@ -502,11 +502,11 @@ namespace OzzCalc
 		{
 			// The odds dialog opens only while the toolbar toggle is checked. Otherwise focusing
 			// the box does nothing.
-			if (((ToolStripButton)button_ozzInput).Checked)
+			if (button_ozzInput.Checked)
 			{
 				string name = ((System.Windows.Forms.TextBox)sender).Name;
-				int changeInt = int.Parse(name.Replace("textBox_ozz", ""));
-				Form_ozz ozz = new Form_ozz(sender, changeInt, this);
+				int row = int.Parse(name.Replace("textBox_ozz", ""));
+				Form_ozz ozz = new Form_ozz(sender, row, this);
 
 				int getX;
 				int getY;

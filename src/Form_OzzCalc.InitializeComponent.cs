@@ -30,7 +30,7 @@ namespace OzzCalc
 			ToolStripMenuItem_helpUrl = new System.Windows.Forms.ToolStripMenuItem();
 			ToolStripMenuItem_homepage = new System.Windows.Forms.ToolStripMenuItem();
 			toolStripSeparator3 = new System.Windows.Forms.ToolStripSeparator();
-			toolStripMenuItem_kyoteiOfficial = new System.Windows.Forms.ToolStripMenuItem();
+			toolStripMenuItem_jraOfficial = new System.Windows.Forms.ToolStripMenuItem();
 			toolStripMenuItem_vote = new System.Windows.Forms.ToolStripMenuItem();
 			toolStripSeparator4 = new System.Windows.Forms.ToolStripSeparator();
 			ToolStripMenuItem_version = new System.Windows.Forms.ToolStripMenuItem();
@@ -481,7 +481,7 @@ namespace OzzCalc
 				ToolStripMenuItem_helpUrl,
 				ToolStripMenuItem_homepage,
 				toolStripSeparator3,
-				toolStripMenuItem_kyoteiOfficial,
+				toolStripMenuItem_jraOfficial,
 				toolStripMenuItem_vote,
 				toolStripSeparator4,
 				ToolStripMenuItem_version});
@@ -508,12 +508,12 @@ namespace OzzCalc
 			toolStripSeparator3.Name = "toolStripSeparator3";
 			toolStripSeparator3.Size = new System.Drawing.Size(217, 6);
 			// 
-			// toolStripMenuItem_kyoteiOfficial
+			// toolStripMenuItem_jraOfficial
 			// 
-			toolStripMenuItem_kyoteiOfficial.Name = "toolStripMenuItem_kyoteiOfficial";
-			toolStripMenuItem_kyoteiOfficial.Size = new System.Drawing.Size(220, 22);
-			toolStripMenuItem_kyoteiOfficial.Text = "日本中央競馬会サイト";
-			toolStripMenuItem_kyoteiOfficial.Click += url_kyotei;
+			toolStripMenuItem_jraOfficial.Name = "toolStripMenuItem_jraOfficial";
+			toolStripMenuItem_jraOfficial.Size = new System.Drawing.Size(220, 22);
+			toolStripMenuItem_jraOfficial.Text = "日本中央競馬会サイト";
+			toolStripMenuItem_jraOfficial.Click += url_jra;
 			// 
 			// toolStripMenuItem_vote
 			// 

@@ -338,7 +338,7 @@ namespace OzzCalc
         private System.Windows.Forms.ToolStripMenuItem ToolStripMenuItem_homepage;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator4;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator3;
-        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem_kyoteiOfficial;
+        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem_jraOfficial;
 
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem_vote;
         private System.Windows.Forms.ToolStripSeparator toolSeparator3;
