@@ -132,7 +132,7 @@ namespace OzzCalc
                         // This relies on Select marking the matched button as the group's choice
                         // when the dialog opens, so that pressing input again keeps the earlier
                         // pick.
-                        if (rb_name == "rButton_kaime1_" + split_s[0].ToString())
+                        if (rb_name == "rButton_kaime1_" + split_s[0])
                         {
                             rb.Select();
                         }
@@ -144,7 +144,7 @@ namespace OzzCalc
                     {
                         RadioButton rb = item as RadioButton;
                         string rb_name = rb.Name;
-                        if (rb_name == "rButton_kaime2_" + split_s[1].ToString())
+                        if (rb_name == "rButton_kaime2_" + split_s[1])
                         {
                             rb.Select();
                         }
@@ -156,7 +156,7 @@ namespace OzzCalc
                     {
                         RadioButton rb = item as RadioButton;
                         string rb_name = rb.Name;
-                        if (rb_name == "rButton_kaime3_" + split_s[2].ToString())
+                        if (rb_name == "rButton_kaime3_" + split_s[2])
                         {
                             rb.Select();
                         }
@@ -167,7 +167,7 @@ namespace OzzCalc
 
         private void button_input_Click(object sender, EventArgs e)
         {
-            string ozz;
+            string kaime;
             // "?" stays in place for any rank with no checked button, so picking only first place
             // for a two-horse type yields "5-?".
             string rank1 = "?";
@@ -212,24 +212,24 @@ namespace OzzCalc
             // carry a different number of parts from the number of groups that were enabled.
             if (pTypeName == "単勝" || pTypeName == "複勝")
             {
-                ozz = rank1;
+                kaime = rank1;
             }
             else if (pTypeName == "枠連" || pTypeName == "馬連" || pTypeName == "ワイド" || pTypeName == "馬単")
             {
                 // Two picks joined with '-', for example 3 and 12 give "3-12", which the Shown
                 // handler splits again the next time this dialog opens.
-                ozz = rank1 + "-" + rank2;
+                kaime = rank1 + "-" + rank2;
             }
             else
             {
-                ozz = rank1 + "-" + rank2 + "-" + rank3;
+                kaime = rank1 + "-" + rank2 + "-" + rank3;
             }
 
-            ((TextBox)pFm.Controls["textBox_kaime" + pNo.ToString()]).Text = ozz;
+            ((TextBox)pFm.Controls["textBox_kaime" + pNo.ToString()]).Text = kaime;
             ((TextBox)pFm.Controls["textBox_kaime" + pNo.ToString()]).BackColor = Color.FromArgb(198, 231, 255);
             // kaimeArray is indexed by pNo, the same number that names the entry box, so pNo 2
             // pairs textBox_kaime2 with kaimeArray[2].
-            Form_OzzCalc.kaimeArray[pNo] = ozz;
+            Form_OzzCalc.kaimeArray[pNo] = kaime;
             Close();
         }
 
