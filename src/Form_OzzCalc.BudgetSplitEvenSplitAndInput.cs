@@ -278,29 +278,26 @@ namespace OzzCalc
 			{
 				return;
 			}
-			if (lineFlag == 0 || lineFlag == 1)
+			for (int i = 0; i < 24; i++)
 			{
-				for (int i = 0; i < 24; i++)
+				string text = ozzTexts[i];
+				if (text != "null")
 				{
-					string text = ozzTexts[i];
-					if (text != "null")
+					double parsed;
+					if (double.TryParse(text, NumberStyles.Number, CultureInfo.CurrentCulture.NumberFormat, out parsed))
 					{
-						double parsed;
-						if (double.TryParse(text, NumberStyles.Number, CultureInfo.CurrentCulture.NumberFormat, out parsed))
+						// Odds below 0.1 count as zero here, the same threshold that changeOzz
+						// and addOzz use.
+						if (float.Parse(text) < 0.1f)
 						{
-							// Odds below 0.1 count as zero here, the same threshold that changeOzz
-							// and addOzz use.
-							if (float.Parse(text) < 0.1f)
-							{
-								this.textBox_log.Text = "0倍のオッズが入力されています";
-								return;
-							}
-						}
-						else
-						{
-							this.textBox_log.Text = "オッズに数値以外が入力されています";
+							this.textBox_log.Text = "0倍のオッズが入力されています";
 							return;
 						}
+					}
+					else
+					{
+						this.textBox_log.Text = "オッズに数値以外が入力されています";
+						return;
 					}
 				}
 			}
@@ -680,27 +677,24 @@ namespace OzzCalc
 			{
 				return;
 			}
-			if (lineFlag == 0 || lineFlag == 1)
+			for (int i = 0; i < 24; i++)
 			{
-				for (int i = 0; i < 24; i++)
+				string text = ozzTexts[i];
+				if (text != "null")
 				{
-					string text = ozzTexts[i];
-					if (text != "null")
+					double parsed;
+					if (double.TryParse(text, NumberStyles.Number, CultureInfo.CurrentCulture.NumberFormat, out parsed))
 					{
-						double parsed;
-						if (double.TryParse(text, NumberStyles.Number, CultureInfo.CurrentCulture.NumberFormat, out parsed))
+						if (float.Parse(text) < 0.1f)
 						{
-							if (float.Parse(text) < 0.1f)
-							{
-								this.textBox_log.Text = "0倍のオッズが入力されています";
-								return;
-							}
-						}
-						else
-						{
-							this.textBox_log.Text = "オッズに数値以外が入力されています";
+							this.textBox_log.Text = "0倍のオッズが入力されています";
 							return;
 						}
+					}
+					else
+					{
+						this.textBox_log.Text = "オッズに数値以外が入力されています";
+						return;
 					}
 				}
 			}

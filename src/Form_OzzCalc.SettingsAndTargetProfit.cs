@@ -430,31 +430,28 @@ namespace OzzCalc
 
 			// 0以下(0も含む)、全角文字が入っていたら止める
 			// まず0
-			if (lineFlag == 0 || lineFlag == 1)
+			// This check runs for a manual and an auto calculation alike, so text that is not a
+			// number never reaches float.Parse further down.
+			for (int i = 0; i < 24; i++)
 			{
-				// This check runs for a manual calculation (lineFlag 0) and for auto (lineFlag 1),
-				// so text that is not a number never reaches float.Parse further down.
-				for (int i = 0; i < 24; i++)
+				string text = ozzTexts[i];
+				if (text != "null")
 				{
-					string text = ozzTexts[i];
-					if (text != "null")
+					double parsed;
+					if (double.TryParse(text, NumberStyles.Number, CultureInfo.CurrentCulture.NumberFormat, out parsed))
 					{
-						double parsed;
-						if (double.TryParse(text, NumberStyles.Number, CultureInfo.CurrentCulture.NumberFormat, out parsed))
+						// Any odds value below 0.1 counts as zero odds, which would make
+						// 1/odds blow up in the profit factor.
+						if (float.Parse(text) < 0.1)
 						{
-							// Any odds value below 0.1 counts as zero odds, which would make
-							// 1/odds blow up in the profit factor.
-							if (float.Parse(text) < 0.1)
-							{
-								textBox_log.Text = "0倍のオッズが入力されています";
-								return;
-							}
-						}
-						else
-						{
-							textBox_log.Text = "オッズに数値以外が入力されています";
+							textBox_log.Text = "0倍のオッズが入力されています";
 							return;
 						}
+					}
+					else
+					{
+						textBox_log.Text = "オッズに数値以外が入力されています";
+						return;
 					}
 				}
 			}
